@@ -1,0 +1,27 @@
+using UnityEngine;
+
+public class VikingHorn : MonoBehaviour
+{
+    private Renderer renderer;
+    public Facing facing;
+    public bool right;
+
+    private void Awake()
+    {
+        this.renderer = this.GetComponent<Renderer>();
+    }
+
+    // Start is called before the first frame update
+    void Start()
+    {
+        // Apply the current side now; the handler below covers later flips.
+        this.UpdateHornState();
+        facing.onFlip += () => this.UpdateHornState();
+    }
+
+    void UpdateHornState()
+    {
+        // Shown only while the facing matches this horn's side.
+        this.renderer.enabled = facing.FacingRight() == right;
+    }
+}
