@@ -6,12 +6,12 @@ public class MushroomPrincess : MonoBehaviour
 
 	void Start()
 	{
-		this.animator = base.GetComponent<Animator>();
+		animator = GetComponent<Animator>();
 	}
 
 	public void Frighten()
 	{
 		// This class sets the flag only to true and never clears it.
-		this.animator.SetBool("Frightened", true);
+		animator.SetBool("Frightened", true);
 	}
 }

@@ -9,11 +9,11 @@ public class ShowRagnarOnTeleported : MonoBehaviour
     void Start()
     {
         // Needs a PortalGate on this object; the handler is never removed.
-        base.GetComponent<PortalGate>().onTeleported += this.ShowRagnar;
+        GetComponent<PortalGate>().onTeleported += ShowRagnar;
     }
 
     void ShowRagnar()
     {
-        this.ragnar.SetActive(this.show);
+        ragnar.SetActive(show);
     }
 }

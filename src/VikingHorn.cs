@@ -8,20 +8,20 @@ public class VikingHorn : MonoBehaviour
 
     private void Awake()
     {
-        this.renderer = this.GetComponent<Renderer>();
+        renderer = GetComponent<Renderer>();
     }
 
     // Start is called before the first frame update
     void Start()
     {
         // Apply the current side now; the handler below covers later flips.
-        this.UpdateHornState();
-        facing.onFlip += () => this.UpdateHornState();
+        UpdateHornState();
+        facing.onFlip += () => UpdateHornState();
     }
 
     void UpdateHornState()
     {
         // Shown only while the facing matches this horn's side.
-        this.renderer.enabled = facing.FacingRight() == right;
+        renderer.enabled = facing.FacingRight() == right;
     }
 }
