@@ -48,7 +48,7 @@ Array.ForEach(scene, o => o.SendMessage("Start"));
 
 lightning.Hit(new Vector3(4, 0, 0));
 sky.SendMessage("GroundHitAnimationEvent");
-Time.deltaTime = 0.05f;
+Time.deltaTime = 0.5f;
 Array.ForEach(scene, o => o.SendMessage("Update"));
 Console.WriteLine($"strike x {sky.transform.position.x}, flash {flash.strength}, frightened {animator.parameters["Frightened"]}");
 

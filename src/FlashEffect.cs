@@ -2,14 +2,18 @@ using UnityEngine;
 
 public class FlashEffect : MonoBehaviour {
   public float strength;
-  float fadeSpeed;
+  float hold;
+  float fadeDuration;
 
-  public void CustomFlash (float duration, float intensity) {
-    strength = intensity;
-    fadeSpeed = intensity / duration;
+  public void CustomFlash (float duration, float fadeDuration) {
+    strength = 1f;
+    hold = duration;
+    this.fadeDuration = fadeDuration;
   }
 
   void Update () {
-    strength = System.Math.Max(0f, strength - fadeSpeed * Time.deltaTime);
+    hold -= Time.deltaTime;
+    if (hold < 0f)
+      strength = System.Math.Max(0f, strength - Time.deltaTime / fadeDuration);
   }
 }

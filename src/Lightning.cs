@@ -31,7 +31,7 @@ public class Lightning : MonoBehaviour
     private void GroundHitAnimationEvent()
     {
         FlashEffect flash = Camera.main.GetComponent<FlashEffect>();
-        flash.CustomFlash(FLASH_DURATION, 1f);
+        flash.CustomFlash(FLASH_DURATION, FADE_DURATION);
 
         // Null when no listener subscribed; invoking it unchecked would throw.
         if (OnGroundHit != null)
